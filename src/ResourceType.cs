@@ -1,0 +1,6 @@
+namespace XArchivePoison
+{
+	enum ResourceType : uint
+	{
+	}
+}
